@@ -1,0 +1,9 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Empty component with no members or behaviour.
+/// </summary>
+public class FuhuIAP : MonoBehaviour 
+{
+}

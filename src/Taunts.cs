@@ -1,0 +1,13 @@
+using UnityEngine;
+
+/// <summary>
+/// Plain serializable data entry, so its fields can be set in the Unity inspector.
+/// </summary>
+[System.Serializable]
+public class Taunts : System.Object
+{
+    public LocaleString _TauntText = null;
+    public string _Key = null;
+    public KeyCode _KeyCode = KeyCode.None;
+    public int _KeyID = 0;
+}
