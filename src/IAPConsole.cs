@@ -29,18 +29,17 @@ public class IAPConsole : MonoBehaviour
 		public override void Execute(string[] args)
 		{
 
-			// args[0] is read before the length check, so an empty argument array throws here; a
-			// lone keyword with no value does nothing.
-			if (args[0].Equals("BlockSync", StringComparison.OrdinalIgnoreCase) &&
-				args.Length > 1)
+			// The length is checked before args[0] is read; a lone keyword with no value does nothing.
+			if (args.Length > 1 &&
+				args[0].Equals("BlockSync", StringComparison.OrdinalIgnoreCase))
 			{
 				bool block = UtStringUtil.Parse(args[1], false);
 				IAPConsole._BlockSyncWithServer = block;
 				KAConsole.WriteLine("Block Sync With Server " + block.ToString());
 			}
 
-			if (args[0].Equals("ReceiptIncomplete", StringComparison.OrdinalIgnoreCase) &&
-				args.Length > 1)
+			if (args.Length > 1 &&
+				args[0].Equals("ReceiptIncomplete", StringComparison.OrdinalIgnoreCase))
 			{
 				bool doIncomplete = UtStringUtil.Parse(args[1], false);
 				IAPConsole._ReceiptIncomplete = doIncomplete;
