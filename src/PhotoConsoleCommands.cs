@@ -48,12 +48,12 @@ public class PhotoConsoleCommands : MonoBehaviour
         {
             // Parsed value falls back to 0 when the argument is not a number; it is used as the
             // photo slot.
-            int nUserId = UtStringUtil.Parse(args[0], 0);
+            int nSlot = UtStringUtil.Parse(args[0], 0);
 
-            KAConsole.WriteLine("--- Getting photo info. #= " + nUserId);
+            KAConsole.WriteLine("--- Getting photo info. #= " + nSlot);
 
             // Passes this console object, so OnImageLoaded here receives the loaded photo.
-            ImageData.Load("Photo", nUserId, mObj);
+            ImageData.Load("Photo", nSlot, mObj);
         }
     }
 }
