@@ -4,7 +4,7 @@ using UnityEngine;
 /// Plain serializable data entry, so its fields can be set in the Unity inspector.
 /// </summary>
 [System.Serializable]
-public class Taunts : System.Object
+public class Taunts
 {
     public LocaleString _TauntText = null;
     public string _Key = null;
